@@ -5,6 +5,16 @@ using Java.Interop;
 namespace Xamarin.Facebook.Ads
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.ads']/interface[@name='RewardedVideoAdListener']"
+	[Register ("com/facebook/ads/RewardedVideoAdListener", "", "Xamarin.Facebook.Ads.IRewardedVideoAdListenerInvoker")]
+	public partial interface IRewardedVideoAdListener : global::Xamarin.Facebook.Ads.IAdListener {
+		[Register ("onRewardedVideoClosed", "()V", "GetOnRewardedVideoClosedHandler:Xamarin.Facebook.Ads.IRewardedVideoAdListenerInvoker, Xamarin.Facebook.Ads")]
+		void OnRewardedVideoClosed ();
+
+		[Register ("onRewardedVideoCompleted", "()V", "GetOnRewardedVideoCompletedHandler:Xamarin.Facebook.Ads.IRewardedVideoAdListenerInvoker, Xamarin.Facebook.Ads")]
+		void OnRewardedVideoCompleted ();
+	}
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.ads']/interface[@name='RewardedVideoAdListener']"
 	[Register ("com/facebook/ads/RewardedVideoAdListener", DoNotGenerateAcw=true)]
 	internal class IRewardedVideoAdListenerInvoker : global::Java.Lang.Object, global::Xamarin.Facebook.Ads.IRewardedVideoAdListener {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/facebook/ads/RewardedVideoAdListener", typeof (IRewardedVideoAdListenerInvoker));

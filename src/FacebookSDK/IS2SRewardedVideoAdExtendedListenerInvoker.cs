@@ -5,6 +5,11 @@ using Java.Interop;
 namespace Xamarin.Facebook.Ads
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.ads']/interface[@name='S2SRewardedVideoAdExtendedListener']"
+	[Register ("com/facebook/ads/S2SRewardedVideoAdExtendedListener", "", "Xamarin.Facebook.Ads.IS2SRewardedVideoAdExtendedListenerInvoker")]
+	public partial interface IS2SRewardedVideoAdExtendedListener : global::Xamarin.Facebook.Ads.IS2SRewardedVideoAdListener, global::Xamarin.Facebook.Ads.IRewardedVideoAdExtendedListener {
+	}
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.ads']/interface[@name='S2SRewardedVideoAdExtendedListener']"
 	[Register ("com/facebook/ads/S2SRewardedVideoAdExtendedListener", DoNotGenerateAcw=true)]
 	internal class IS2SRewardedVideoAdExtendedListenerInvoker : global::Java.Lang.Object, global::Xamarin.Facebook.Ads.IS2SRewardedVideoAdExtendedListener {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/facebook/ads/S2SRewardedVideoAdExtendedListener", typeof (IS2SRewardedVideoAdExtendedListenerInvoker));

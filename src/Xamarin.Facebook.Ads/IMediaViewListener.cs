@@ -1,12 +1,41 @@
 using System;
 using System.Runtime.CompilerServices;
 using Android.Runtime;
-using Android.Views.Accessibility;
 using Java.Interop;
 using Java.Lang;
 
 namespace Xamarin.Facebook.Ads
 {
+	#region IMediaViewListener
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.ads']/interface[@name='MediaViewListener']"
+	[Register ("com/facebook/ads/MediaViewListener", "", "Xamarin.Facebook.Ads.IMediaViewListenerInvoker")]
+	public partial interface IMediaViewListener : IJavaObject {
+		[Register ("onComplete", "(Lcom/facebook/ads/MediaView;)V", "GetOnComplete_Lcom_facebook_ads_MediaView_Handler:Xamarin.Facebook.Ads.IMediaViewListenerInvoker, Xamarin.Facebook.Ads")]
+		void OnComplete (global::Xamarin.Facebook.Ads.MediaView p0);
+
+		[Register ("onEnterFullscreen", "(Lcom/facebook/ads/MediaView;)V", "GetOnEnterFullscreen_Lcom_facebook_ads_MediaView_Handler:Xamarin.Facebook.Ads.IMediaViewListenerInvoker, Xamarin.Facebook.Ads")]
+		void OnEnterFullscreen (global::Xamarin.Facebook.Ads.MediaView p0);
+
+		[Register ("onExitFullscreen", "(Lcom/facebook/ads/MediaView;)V", "GetOnExitFullscreen_Lcom_facebook_ads_MediaView_Handler:Xamarin.Facebook.Ads.IMediaViewListenerInvoker, Xamarin.Facebook.Ads")]
+		void OnExitFullscreen (global::Xamarin.Facebook.Ads.MediaView p0);
+
+		[Register ("onFullscreenBackground", "(Lcom/facebook/ads/MediaView;)V", "GetOnFullscreenBackground_Lcom_facebook_ads_MediaView_Handler:Xamarin.Facebook.Ads.IMediaViewListenerInvoker, Xamarin.Facebook.Ads")]
+		void OnFullscreenBackground (global::Xamarin.Facebook.Ads.MediaView p0);
+
+		[Register ("onFullscreenForeground", "(Lcom/facebook/ads/MediaView;)V", "GetOnFullscreenForeground_Lcom_facebook_ads_MediaView_Handler:Xamarin.Facebook.Ads.IMediaViewListenerInvoker, Xamarin.Facebook.Ads")]
+		void OnFullscreenForeground (global::Xamarin.Facebook.Ads.MediaView p0);
+
+		[Register ("onPause", "(Lcom/facebook/ads/MediaView;)V", "GetOnPause_Lcom_facebook_ads_MediaView_Handler:Xamarin.Facebook.Ads.IMediaViewListenerInvoker, Xamarin.Facebook.Ads")]
+		void OnPause (global::Xamarin.Facebook.Ads.MediaView p0);
+
+		[Register ("onPlay", "(Lcom/facebook/ads/MediaView;)V", "GetOnPlay_Lcom_facebook_ads_MediaView_Handler:Xamarin.Facebook.Ads.IMediaViewListenerInvoker, Xamarin.Facebook.Ads")]
+		void OnPlay (global::Xamarin.Facebook.Ads.MediaView p0);
+
+		[Register ("onVolumeChange", "(Lcom/facebook/ads/MediaView;F)V", "GetOnVolumeChange_Lcom_facebook_ads_MediaView_FHandler:Xamarin.Facebook.Ads.IMediaViewListenerInvoker, Xamarin.Facebook.Ads")]
+		void OnVolumeChange (global::Xamarin.Facebook.Ads.MediaView p0, float p1);
+	}
+	#endregion
+
 	#region IMediaViewListenerInvoker
 	[Register ("com/facebook/ads/MediaViewListener", DoNotGenerateAcw=true)]
 	internal class IMediaViewListenerInvoker : global::Java.Lang.Object, global::Xamarin.Facebook.Ads.IMediaViewListener {

@@ -5,6 +5,36 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Xamarin.Facebook.Ads {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.ads']/interface[@name='FullScreenAd']"
+	[Register ("com/facebook/ads/FullScreenAd", "", "Xamarin.Facebook.Ads.IFullScreenAdInvoker")]
+	public partial interface IFullScreenAd : global::Xamarin.Facebook.Ads.IAd {
+		bool IsAdInvalidated {
+			[Register ("isAdInvalidated", "()Z", "GetIsAdInvalidatedHandler:Xamarin.Facebook.Ads.IFullScreenAdInvoker, Xamarin.Facebook.Ads")] get;
+		}
+
+		string PlacementId {
+			[Register ("getPlacementId", "()Ljava/lang/String;", "GetGetPlacementIdHandler:Xamarin.Facebook.Ads.IFullScreenAdInvoker, Xamarin.Facebook.Ads")] get;
+		}
+
+		[Register ("buildLoadAdConfig", "()Lcom/facebook/ads/Ad$LoadConfigBuilder;", "GetBuildLoadAdConfigHandler:Xamarin.Facebook.Ads.IFullScreenAdInvoker, Xamarin.Facebook.Ads")]
+		global::Xamarin.Facebook.Ads.IAdLoadConfigBuilder BuildLoadAdConfig ();
+
+		[Register ("buildShowAdConfig", "()Lcom/facebook/ads/FullScreenAd$ShowConfigBuilder;", "GetBuildShowAdConfigHandler:Xamarin.Facebook.Ads.IFullScreenAdInvoker, Xamarin.Facebook.Ads")]
+		global::Xamarin.Facebook.Ads.IFullScreenAdShowConfigBuilder BuildShowAdConfig ();
+
+		[Register ("destroy", "()V", "GetDestroyHandler:Xamarin.Facebook.Ads.IFullScreenAdInvoker, Xamarin.Facebook.Ads")]
+		void Destroy ();
+
+		[Register ("loadAd", "()V", "GetLoadAdHandler:Xamarin.Facebook.Ads.IFullScreenAdInvoker, Xamarin.Facebook.Ads")]
+		void LoadAd ();
+
+		[Register ("setExtraHints", "(Lcom/facebook/ads/ExtraHints;)V", "GetSetExtraHints_Lcom_facebook_ads_ExtraHints_Handler:Xamarin.Facebook.Ads.IFullScreenAdInvoker, Xamarin.Facebook.Ads")]
+		void SetExtraHints (global::Xamarin.Facebook.Ads.ExtraHints p0);
+
+		[Register ("show", "()Z", "GetShowHandler:Xamarin.Facebook.Ads.IFullScreenAdInvoker, Xamarin.Facebook.Ads")]
+		bool Show ();
+	}
+
 	[Register ("com/facebook/ads/FullScreenAd", DoNotGenerateAcw = true)]
 	internal class IFullScreenAdInvoker : Java.Lang.Object, global::Xamarin.Facebook.Ads.IFullScreenAd, global::Java.Interop.IJavaPeerable
 	{

@@ -4,6 +4,13 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Xamarin.Facebook.Ads {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.ads']/interface[@name='InterstitialAdExtendedListener']"
+	[Register ("com/facebook/ads/InterstitialAdExtendedListener", "", "Xamarin.Facebook.Ads.IInterstitialAdExtendedListenerInvoker")]
+	public partial interface IInterstitialAdExtendedListener : global::Xamarin.Facebook.Ads.IInterstitialAdListener, global::Xamarin.Facebook.Ads.IRewardedAdListener {
+		[Register ("onInterstitialActivityDestroyed", "()V", "GetOnInterstitialActivityDestroyedHandler:Xamarin.Facebook.Ads.IInterstitialAdExtendedListenerInvoker, Xamarin.Facebook.Ads")]
+		void OnInterstitialActivityDestroyed ();
+	}
+
 	[Register ("com/facebook/ads/InterstitialAdExtendedListener", DoNotGenerateAcw = true)]
 	internal class IInterstitialAdExtendedListenerInvoker : Java.Lang.Object, global::Xamarin.Facebook.Ads.IInterstitialAdExtendedListener, global::Xamarin.Facebook.Ads.IRewardedAdListener, global::Java.Interop.IJavaPeerable
 	{

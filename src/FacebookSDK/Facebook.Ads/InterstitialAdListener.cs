@@ -6,6 +6,16 @@ using Java.Interop;
 namespace Xamarin.Facebook.Ads {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.ads']/interface[@name='InterstitialAdListener']"
+	[Register ("com/facebook/ads/InterstitialAdListener", "", "Xamarin.Facebook.Ads.IInterstitialAdListenerInvoker")]
+	public partial interface IInterstitialAdListener : global::Xamarin.Facebook.Ads.IAdListener {
+		[Register ("onInterstitialDismissed", "(Lcom/facebook/ads/Ad;)V", "GetOnInterstitialDismissed_Lcom_facebook_ads_Ad_Handler:Xamarin.Facebook.Ads.IInterstitialAdListenerInvoker, Xamarin.Facebook.Ads")]
+		void OnInterstitialDismissed (global::Xamarin.Facebook.Ads.IAd p0);
+
+		[Register ("onInterstitialDisplayed", "(Lcom/facebook/ads/Ad;)V", "GetOnInterstitialDisplayed_Lcom_facebook_ads_Ad_Handler:Xamarin.Facebook.Ads.IInterstitialAdListenerInvoker, Xamarin.Facebook.Ads")]
+		void OnInterstitialDisplayed (global::Xamarin.Facebook.Ads.IAd p0);
+	}
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.ads']/interface[@name='InterstitialAdListener']"
 	[Register ("com/facebook/ads/InterstitialAdListener", DoNotGenerateAcw=true)]
 	internal class IInterstitialAdListenerInvoker : global::Java.Lang.Object, IInterstitialAdListener {
 

@@ -4,6 +4,19 @@ using Android.Runtime;
 
 namespace Xamarin.Facebook.Ads {
 
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.ads']/interface[@name='RewardedAdListener']"
+	[Register ("com/facebook/ads/RewardedAdListener", "", "Xamarin.Facebook.Ads.IRewardedAdListenerInvoker")]
+	public partial interface IRewardedAdListener : IJavaObject {
+		[Register ("onRewardedAdCompleted", "()V", "GetOnRewardedAdCompletedHandler:Xamarin.Facebook.Ads.IRewardedAdListenerInvoker, Xamarin.Facebook.Ads")]
+		void OnRewardedAdCompleted ();
+
+		[Register ("onRewardedAdServerFailed", "()V", "GetOnRewardedAdServerFailedHandler:Xamarin.Facebook.Ads.IRewardedAdListenerInvoker, Xamarin.Facebook.Ads")]
+		void OnRewardedAdServerFailed ();
+
+		[Register ("onRewardedAdServerSucceeded", "()V", "GetOnRewardedAdServerSucceededHandler:Xamarin.Facebook.Ads.IRewardedAdListenerInvoker, Xamarin.Facebook.Ads")]
+		void OnRewardedAdServerSucceeded ();
+	}
+
 	[Register ("com/facebook/ads/RewardedAdListener", DoNotGenerateAcw=true)]
 	internal class IRewardedAdListenerInvoker : Java.Lang.Object, IRewardedAdListener {
 

@@ -4,6 +4,13 @@ using Android.Runtime;
 
 namespace Xamarin.Facebook.Ads {
 
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.facebook.ads']/interface[@name='RewardedVideoAdExtendedListener']"
+	[Register ("com/facebook/ads/RewardedVideoAdExtendedListener", "", "Xamarin.Facebook.Ads.IRewardedVideoAdExtendedListenerInvoker")]
+	public partial interface IRewardedVideoAdExtendedListener : global::Xamarin.Facebook.Ads.IRewardedVideoAdListener {
+		[Register ("onRewardedVideoActivityDestroyed", "()V", "GetOnRewardedVideoActivityDestroyedHandler:Xamarin.Facebook.Ads.IRewardedVideoAdExtendedListenerInvoker, Xamarin.Facebook.Ads")]
+		void OnRewardedVideoActivityDestroyed ();
+	}
+
 	[Register ("com/facebook/ads/RewardedVideoAdExtendedListener", DoNotGenerateAcw=true)]
 	internal class IRewardedVideoAdExtendedListenerInvoker : Java.Lang.Object, IRewardedVideoAdExtendedListener {
 
