@@ -105,14 +105,17 @@ namespace Android.Runtime {
 		// embed ([assembly: JavaLibraryReference]): each is an assembly that defines its classes when it loads.
 		public static JavaClass FindClass (string name)
 		{
-			for (int pass = 0; pass < 2; pass++) {
-				lock (sync)
-					if (classes.TryGetValue (name, out var found))
-						return found;
-				foreach (var library in AppDomain.CurrentDomain.GetAssemblies ().SelectMany (a => a.GetCustomAttributes<JavaLibraryReferenceAttribute> ()))
-					RuntimeHelpers.RunModuleConstructor (Assembly.Load (library.Filename).ManifestModule.ModuleHandle);
-			}
-			throw new TypeLoadException ($"java.lang.NoClassDefFoundError: {name}");
+			if (Defined (name) is JavaClass known)
+				return known;
+			foreach (var library in AppDomain.CurrentDomain.GetAssemblies ().SelectMany (a => a.GetCustomAttributes<JavaLibraryReferenceAttribute> ()))
+				RuntimeHelpers.RunModuleConstructor (Assembly.Load (library.Filename).ManifestModule.ModuleHandle);
+			return Defined (name) ?? throw new TypeLoadException ($"java.lang.NoClassDefFoundError: {name}");
+		}
+
+		static JavaClass Defined (string name)
+		{
+			lock (sync)
+				return classes.GetValueOrDefault (name);
 		}
 
 		public static IntPtr NewLocalRef (JavaObject target) => NewRef (target, false);
@@ -232,15 +235,17 @@ namespace Android.Runtime {
 			var types = ParameterTypes (signature);
 			bool returnsObject = signature [signature.IndexOf (')') + 1] == 'L';
 			return (self, args) => {
-				var locals = new List<IntPtr> { NewLocalRef (self) };
+				var locals = new List<IntPtr> ();
+				IntPtr Local (JavaObject value)
+				{
+					locals.Add (NewLocalRef (value));
+					return locals [locals.Count - 1];
+				}
 				var native = new object [args.Length + 2];
 				native [0] = IntPtr.Zero;
-				native [1] = locals [0];
-				for (int i = 0; i < args.Length; i++) {
-					if (types [i] == 'L')
-						locals.Add (NewLocalRef ((JavaObject) args [i]));
-					native [i + 2] = types [i] == 'L' ? locals [locals.Count - 1] : args [i];
-				}
+				native [1] = Local (self);
+				for (int i = 0; i < args.Length; i++)
+					native [i + 2] = types [i] == 'L' ? Local ((JavaObject) args [i]) : args [i];
 				try {
 					var result = handler.DynamicInvoke (native);
 					if (!returnsObject)
